@@ -110,7 +110,7 @@ namespace PressToolOptionsEditor.Measurement
 
         public void SetCalIntervalHours(int hours)
         {
-            _lmctIniFile.SetCalIntervalMinutes(hours);
+            _lmctIniFile.SetCalIntervalMinutes(hours * 60);
         }
 
         public void SetCalSnooze(int minutes)

@@ -29,35 +29,35 @@ namespace PressToolOptionsEditor.View.More
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PnlMoreSettings));
-            this._grpbxG7Job = new XRite.UI.TigerStudio.RoundedCornerGroupBoxWithTitle();
-            this._lblSubstrateCompensation = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._ckbxSubstrateCompensation = new XRite.UI.TigerStudio.Checkbox();
-            this._gpbxEasyTraxEditors = new XRite.UI.TigerStudio.RoundedCornerGroupBoxWithTitle();
-            this._lblTemplateWizard = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._ckbxTemplateWizard = new XRite.UI.TigerStudio.Checkbox();
-            this._gpbxExternalJobType = new XRite.UI.TigerStudio.RoundedCornerGroupBoxWithTitle();
-            this.horizontalDivider2 = new XRite.UI.TigerStudio.HorizontalDivider();
-            this._lblExternalJobInputDirectory = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._lblBrowse = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._btnBrowseInputDirectory = new XRite.UI.TigerStudio.Buttons.BtnBrowse();
-            this._lblJobInputDirectory = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._lblExternalJobJDF = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._rdExternalJobJDF = new XRite.UI.TigerStudio.Buttons.BtnRadio();
-            this._lblExternalJobColorCert = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._lblExternalJobNone = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._rdExternalJobColorCert = new XRite.UI.TigerStudio.Buttons.BtnRadio();
-            this._rdExternalJobNone = new XRite.UI.TigerStudio.Buttons.BtnRadio();
-            this._grpbxBelreroJobSettings = new XRite.UI.TigerStudio.RoundedCornerGroupBoxWithTitle();
-            this._lblBelreroJobInboxDirectory = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._lblBelreroJobBrowse = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._btnBrowseBelreroJobDirectory = new XRite.UI.TigerStudio.Buttons.BtnBrowse();
-            this._lblBelreroJobInputDirectory = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._gpbxExternalApplication = new XRite.UI.TigerStudio.RoundedCornerGroupBoxWithTitle();
-            this._ckbxExternalAppEnabled = new XRite.UI.TigerStudio.Checkbox();
-            this._lblExternalAppFile = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._lblExternalAppBrowse = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._btnBrowseExternalAppFile = new XRite.UI.TigerStudio.Buttons.BtnBrowse();
-            this._lblExternalAppFilePath = new XRite.UI.Scalable.Control.ScalableLabel();
+            this._grpbxG7Job = new AlraLio.UI.TigerStudio.RoundedCornerGroupBoxWithTitle();
+            this._lblSubstrateCompensation = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._ckbxSubstrateCompensation = new AlraLio.UI.TigerStudio.Checkbox();
+            this._gpbxEasyTraxEditors = new AlraLio.UI.TigerStudio.RoundedCornerGroupBoxWithTitle();
+            this._lblTemplateWizard = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._ckbxTemplateWizard = new AlraLio.UI.TigerStudio.Checkbox();
+            this._gpbxExternalJobType = new AlraLio.UI.TigerStudio.RoundedCornerGroupBoxWithTitle();
+            this.horizontalDivider2 = new AlraLio.UI.TigerStudio.HorizontalDivider();
+            this._lblExternalJobInputDirectory = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._lblBrowse = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._btnBrowseInputDirectory = new AlraLio.UI.TigerStudio.Buttons.BtnBrowse();
+            this._lblJobInputDirectory = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._lblExternalJobJDF = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._rdExternalJobJDF = new AlraLio.UI.TigerStudio.Buttons.BtnRadio();
+            this._lblExternalJobColorCert = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._lblExternalJobNone = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._rdExternalJobColorCert = new AlraLio.UI.TigerStudio.Buttons.BtnRadio();
+            this._rdExternalJobNone = new AlraLio.UI.TigerStudio.Buttons.BtnRadio();
+            this._grpbxBelreroJobSettings = new AlraLio.UI.TigerStudio.RoundedCornerGroupBoxWithTitle();
+            this._lblBelreroJobInboxDirectory = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._lblBelreroJobBrowse = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._btnBrowseBelreroJobDirectory = new AlraLio.UI.TigerStudio.Buttons.BtnBrowse();
+            this._lblBelreroJobInputDirectory = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._gpbxExternalApplication = new AlraLio.UI.TigerStudio.RoundedCornerGroupBoxWithTitle();
+            this._ckbxExternalAppEnabled = new AlraLio.UI.TigerStudio.Checkbox();
+            this._lblExternalAppFile = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._lblExternalAppBrowse = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._btnBrowseExternalAppFile = new AlraLio.UI.TigerStudio.Buttons.BtnBrowse();
+            this._lblExternalAppFilePath = new AlraLio.UI.Scalable.Control.ScalableLabel();
             this._grpbxG7Job.SuspendLayout();
             this._gpbxEasyTraxEditors.SuspendLayout();
             this._gpbxExternalJobType.SuspendLayout();
@@ -83,9 +83,9 @@ namespace PressToolOptionsEditor.View.More
             this._lblSubstrateCompensation.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(91)))), ((int)(((byte)(91)))), ((int)(((byte)(91)))));
             this._lblSubstrateCompensation.Name = "_lblSubstrateCompensation";
             this._lblSubstrateCompensation.PaintBorder = false;
-            this._lblSubstrateCompensation.XRiteFontSize = XRite.UI.EFontSize.Font_72;
-            this._lblSubstrateCompensation.XRiteFontStyle = XRite.UI.EFontStyle.Bold;
-            this._lblSubstrateCompensation.XRiteFontType = XRite.UI.EFontType.LatoFont;
+            this._lblSubstrateCompensation.XRiteFontSize = AlraLio.UI.EFontSize.Font_72;
+            this._lblSubstrateCompensation.XRiteFontStyle = AlraLio.UI.EFontStyle.Bold;
+            this._lblSubstrateCompensation.XRiteFontType = AlraLio.UI.EFontType.LatoFont;
             // 
             // _ckbxSubstrateCompensation
             // 
@@ -117,9 +117,9 @@ namespace PressToolOptionsEditor.View.More
             this._lblTemplateWizard.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(91)))), ((int)(((byte)(91)))), ((int)(((byte)(91)))));
             this._lblTemplateWizard.Name = "_lblTemplateWizard";
             this._lblTemplateWizard.PaintBorder = false;
-            this._lblTemplateWizard.XRiteFontSize = XRite.UI.EFontSize.Font_72;
-            this._lblTemplateWizard.XRiteFontStyle = XRite.UI.EFontStyle.Bold;
-            this._lblTemplateWizard.XRiteFontType = XRite.UI.EFontType.LatoFont;
+            this._lblTemplateWizard.XRiteFontSize = AlraLio.UI.EFontSize.Font_72;
+            this._lblTemplateWizard.XRiteFontStyle = AlraLio.UI.EFontStyle.Bold;
+            this._lblTemplateWizard.XRiteFontType = AlraLio.UI.EFontType.LatoFont;
             // 
             // _ckbxTemplateWizard
             // 
@@ -166,9 +166,9 @@ namespace PressToolOptionsEditor.View.More
             this._lblExternalJobInputDirectory.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(91)))), ((int)(((byte)(91)))), ((int)(((byte)(91)))));
             this._lblExternalJobInputDirectory.Name = "_lblExternalJobInputDirectory";
             this._lblExternalJobInputDirectory.PaintBorder = false;
-            this._lblExternalJobInputDirectory.XRiteFontSize = XRite.UI.EFontSize.Font_54;
-            this._lblExternalJobInputDirectory.XRiteFontStyle = XRite.UI.EFontStyle.Bold;
-            this._lblExternalJobInputDirectory.XRiteFontType = XRite.UI.EFontType.LatoFont;
+            this._lblExternalJobInputDirectory.XRiteFontSize = AlraLio.UI.EFontSize.Font_54;
+            this._lblExternalJobInputDirectory.XRiteFontStyle = AlraLio.UI.EFontStyle.Bold;
+            this._lblExternalJobInputDirectory.XRiteFontType = AlraLio.UI.EFontType.LatoFont;
             // 
             // _lblBrowse
             // 
@@ -179,9 +179,9 @@ namespace PressToolOptionsEditor.View.More
             this._lblBrowse.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(91)))), ((int)(((byte)(91)))), ((int)(((byte)(91)))));
             this._lblBrowse.Name = "_lblBrowse";
             this._lblBrowse.PaintBorder = false;
-            this._lblBrowse.XRiteFontSize = XRite.UI.EFontSize.Font_54;
-            this._lblBrowse.XRiteFontStyle = XRite.UI.EFontStyle.Bold;
-            this._lblBrowse.XRiteFontType = XRite.UI.EFontType.LatoFont;
+            this._lblBrowse.XRiteFontSize = AlraLio.UI.EFontSize.Font_54;
+            this._lblBrowse.XRiteFontStyle = AlraLio.UI.EFontStyle.Bold;
+            this._lblBrowse.XRiteFontType = AlraLio.UI.EFontType.LatoFont;
             // 
             // _btnBrowseInputDirectory
             // 
@@ -200,9 +200,9 @@ namespace PressToolOptionsEditor.View.More
             this._lblJobInputDirectory.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(91)))), ((int)(((byte)(91)))), ((int)(((byte)(91)))));
             this._lblJobInputDirectory.Name = "_lblJobInputDirectory";
             this._lblJobInputDirectory.PaintBorder = false;
-            this._lblJobInputDirectory.XRiteFontSize = XRite.UI.EFontSize.Font_72;
-            this._lblJobInputDirectory.XRiteFontStyle = XRite.UI.EFontStyle.Bold;
-            this._lblJobInputDirectory.XRiteFontType = XRite.UI.EFontType.LatoFont;
+            this._lblJobInputDirectory.XRiteFontSize = AlraLio.UI.EFontSize.Font_72;
+            this._lblJobInputDirectory.XRiteFontStyle = AlraLio.UI.EFontStyle.Bold;
+            this._lblJobInputDirectory.XRiteFontType = AlraLio.UI.EFontType.LatoFont;
             // 
             // _lblExternalJobJDF
             // 
@@ -213,9 +213,9 @@ namespace PressToolOptionsEditor.View.More
             this._lblExternalJobJDF.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(91)))), ((int)(((byte)(91)))), ((int)(((byte)(91)))));
             this._lblExternalJobJDF.Name = "_lblExternalJobJDF";
             this._lblExternalJobJDF.PaintBorder = false;
-            this._lblExternalJobJDF.XRiteFontSize = XRite.UI.EFontSize.Font_72;
-            this._lblExternalJobJDF.XRiteFontStyle = XRite.UI.EFontStyle.Bold;
-            this._lblExternalJobJDF.XRiteFontType = XRite.UI.EFontType.LatoFont;
+            this._lblExternalJobJDF.XRiteFontSize = AlraLio.UI.EFontSize.Font_72;
+            this._lblExternalJobJDF.XRiteFontStyle = AlraLio.UI.EFontStyle.Bold;
+            this._lblExternalJobJDF.XRiteFontType = AlraLio.UI.EFontType.LatoFont;
             this._lblExternalJobJDF.Click += new System.EventHandler(this.OnExternalJobJDFClicked);
             // 
             // _rdExternalJobJDF
@@ -230,9 +230,9 @@ namespace PressToolOptionsEditor.View.More
             this._rdExternalJobJDF.Selected = false;
             this._rdExternalJobJDF.TextVerticalCentered = true;
             this._rdExternalJobJDF.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this._rdExternalJobJDF.XRiteFontSize = XRite.UI.EFontSize.Font_36;
-            this._rdExternalJobJDF.XRiteFontStyle = XRite.UI.EFontStyle.Normal;
-            this._rdExternalJobJDF.XRiteFontType = XRite.UI.EFontType.LatoFont;
+            this._rdExternalJobJDF.XRiteFontSize = AlraLio.UI.EFontSize.Font_36;
+            this._rdExternalJobJDF.XRiteFontStyle = AlraLio.UI.EFontStyle.Normal;
+            this._rdExternalJobJDF.XRiteFontType = AlraLio.UI.EFontType.LatoFont;
             this._rdExternalJobJDF.Click += new System.EventHandler(this.OnExternalJobJDFClicked);
             // 
             // _lblExternalJobColorCert
@@ -244,9 +244,9 @@ namespace PressToolOptionsEditor.View.More
             this._lblExternalJobColorCert.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(91)))), ((int)(((byte)(91)))), ((int)(((byte)(91)))));
             this._lblExternalJobColorCert.Name = "_lblExternalJobColorCert";
             this._lblExternalJobColorCert.PaintBorder = false;
-            this._lblExternalJobColorCert.XRiteFontSize = XRite.UI.EFontSize.Font_72;
-            this._lblExternalJobColorCert.XRiteFontStyle = XRite.UI.EFontStyle.Bold;
-            this._lblExternalJobColorCert.XRiteFontType = XRite.UI.EFontType.LatoFont;
+            this._lblExternalJobColorCert.XRiteFontSize = AlraLio.UI.EFontSize.Font_72;
+            this._lblExternalJobColorCert.XRiteFontStyle = AlraLio.UI.EFontStyle.Bold;
+            this._lblExternalJobColorCert.XRiteFontType = AlraLio.UI.EFontType.LatoFont;
             this._lblExternalJobColorCert.Click += new System.EventHandler(this.OnExternalJobColorCertClicked);
             // 
             // _lblExternalJobNone
@@ -258,9 +258,9 @@ namespace PressToolOptionsEditor.View.More
             this._lblExternalJobNone.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(91)))), ((int)(((byte)(91)))), ((int)(((byte)(91)))));
             this._lblExternalJobNone.Name = "_lblExternalJobNone";
             this._lblExternalJobNone.PaintBorder = false;
-            this._lblExternalJobNone.XRiteFontSize = XRite.UI.EFontSize.Font_72;
-            this._lblExternalJobNone.XRiteFontStyle = XRite.UI.EFontStyle.Bold;
-            this._lblExternalJobNone.XRiteFontType = XRite.UI.EFontType.LatoFont;
+            this._lblExternalJobNone.XRiteFontSize = AlraLio.UI.EFontSize.Font_72;
+            this._lblExternalJobNone.XRiteFontStyle = AlraLio.UI.EFontStyle.Bold;
+            this._lblExternalJobNone.XRiteFontType = AlraLio.UI.EFontType.LatoFont;
             this._lblExternalJobNone.Click += new System.EventHandler(this.OnExternalJobNoneClicked);
             // 
             // _rdExternalJobColorCert
@@ -275,9 +275,9 @@ namespace PressToolOptionsEditor.View.More
             this._rdExternalJobColorCert.Selected = false;
             this._rdExternalJobColorCert.TextVerticalCentered = true;
             this._rdExternalJobColorCert.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this._rdExternalJobColorCert.XRiteFontSize = XRite.UI.EFontSize.Font_36;
-            this._rdExternalJobColorCert.XRiteFontStyle = XRite.UI.EFontStyle.Normal;
-            this._rdExternalJobColorCert.XRiteFontType = XRite.UI.EFontType.LatoFont;
+            this._rdExternalJobColorCert.XRiteFontSize = AlraLio.UI.EFontSize.Font_36;
+            this._rdExternalJobColorCert.XRiteFontStyle = AlraLio.UI.EFontStyle.Normal;
+            this._rdExternalJobColorCert.XRiteFontType = AlraLio.UI.EFontType.LatoFont;
             this._rdExternalJobColorCert.Click += new System.EventHandler(this.OnExternalJobColorCertClicked);
             // 
             // _rdExternalJobNone
@@ -292,9 +292,9 @@ namespace PressToolOptionsEditor.View.More
             this._rdExternalJobNone.Selected = false;
             this._rdExternalJobNone.TextVerticalCentered = true;
             this._rdExternalJobNone.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this._rdExternalJobNone.XRiteFontSize = XRite.UI.EFontSize.Font_36;
-            this._rdExternalJobNone.XRiteFontStyle = XRite.UI.EFontStyle.Normal;
-            this._rdExternalJobNone.XRiteFontType = XRite.UI.EFontType.LatoFont;
+            this._rdExternalJobNone.XRiteFontSize = AlraLio.UI.EFontSize.Font_36;
+            this._rdExternalJobNone.XRiteFontStyle = AlraLio.UI.EFontStyle.Normal;
+            this._rdExternalJobNone.XRiteFontType = AlraLio.UI.EFontType.LatoFont;
             this._rdExternalJobNone.Click += new System.EventHandler(this.OnExternalJobNoneClicked);
             // 
             // _grpbxBelreroJobSettings
@@ -317,9 +317,9 @@ namespace PressToolOptionsEditor.View.More
             this._lblBelreroJobInboxDirectory.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(91)))), ((int)(((byte)(91)))), ((int)(((byte)(91)))));
             this._lblBelreroJobInboxDirectory.Name = "_lblBelreroJobInboxDirectory";
             this._lblBelreroJobInboxDirectory.PaintBorder = false;
-            this._lblBelreroJobInboxDirectory.XRiteFontSize = XRite.UI.EFontSize.Font_54;
-            this._lblBelreroJobInboxDirectory.XRiteFontStyle = XRite.UI.EFontStyle.Bold;
-            this._lblBelreroJobInboxDirectory.XRiteFontType = XRite.UI.EFontType.LatoFont;
+            this._lblBelreroJobInboxDirectory.XRiteFontSize = AlraLio.UI.EFontSize.Font_54;
+            this._lblBelreroJobInboxDirectory.XRiteFontStyle = AlraLio.UI.EFontStyle.Bold;
+            this._lblBelreroJobInboxDirectory.XRiteFontType = AlraLio.UI.EFontType.LatoFont;
             // 
             // _lblBelreroJobBrowse
             // 
@@ -330,9 +330,9 @@ namespace PressToolOptionsEditor.View.More
             this._lblBelreroJobBrowse.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(91)))), ((int)(((byte)(91)))), ((int)(((byte)(91)))));
             this._lblBelreroJobBrowse.Name = "_lblBelreroJobBrowse";
             this._lblBelreroJobBrowse.PaintBorder = false;
-            this._lblBelreroJobBrowse.XRiteFontSize = XRite.UI.EFontSize.Font_54;
-            this._lblBelreroJobBrowse.XRiteFontStyle = XRite.UI.EFontStyle.Bold;
-            this._lblBelreroJobBrowse.XRiteFontType = XRite.UI.EFontType.LatoFont;
+            this._lblBelreroJobBrowse.XRiteFontSize = AlraLio.UI.EFontSize.Font_54;
+            this._lblBelreroJobBrowse.XRiteFontStyle = AlraLio.UI.EFontStyle.Bold;
+            this._lblBelreroJobBrowse.XRiteFontType = AlraLio.UI.EFontType.LatoFont;
             // 
             // _btnBrowseBelreroJobDirectory
             // 
@@ -351,9 +351,9 @@ namespace PressToolOptionsEditor.View.More
             this._lblBelreroJobInputDirectory.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(91)))), ((int)(((byte)(91)))), ((int)(((byte)(91)))));
             this._lblBelreroJobInputDirectory.Name = "_lblBelreroJobInputDirectory";
             this._lblBelreroJobInputDirectory.PaintBorder = false;
-            this._lblBelreroJobInputDirectory.XRiteFontSize = XRite.UI.EFontSize.Font_72;
-            this._lblBelreroJobInputDirectory.XRiteFontStyle = XRite.UI.EFontStyle.Bold;
-            this._lblBelreroJobInputDirectory.XRiteFontType = XRite.UI.EFontType.LatoFont;
+            this._lblBelreroJobInputDirectory.XRiteFontSize = AlraLio.UI.EFontSize.Font_72;
+            this._lblBelreroJobInputDirectory.XRiteFontStyle = AlraLio.UI.EFontStyle.Bold;
+            this._lblBelreroJobInputDirectory.XRiteFontType = AlraLio.UI.EFontType.LatoFont;
             // 
             // _gpbxExternalApplication
             // 
@@ -388,9 +388,9 @@ namespace PressToolOptionsEditor.View.More
             this._lblExternalAppFile.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(91)))), ((int)(((byte)(91)))), ((int)(((byte)(91)))));
             this._lblExternalAppFile.Name = "_lblExternalAppFile";
             this._lblExternalAppFile.PaintBorder = false;
-            this._lblExternalAppFile.XRiteFontSize = XRite.UI.EFontSize.Font_54;
-            this._lblExternalAppFile.XRiteFontStyle = XRite.UI.EFontStyle.Bold;
-            this._lblExternalAppFile.XRiteFontType = XRite.UI.EFontType.LatoFont;
+            this._lblExternalAppFile.XRiteFontSize = AlraLio.UI.EFontSize.Font_54;
+            this._lblExternalAppFile.XRiteFontStyle = AlraLio.UI.EFontStyle.Bold;
+            this._lblExternalAppFile.XRiteFontType = AlraLio.UI.EFontType.LatoFont;
             // 
             // _lblExternalAppBrowse
             // 
@@ -401,9 +401,9 @@ namespace PressToolOptionsEditor.View.More
             this._lblExternalAppBrowse.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(91)))), ((int)(((byte)(91)))), ((int)(((byte)(91)))));
             this._lblExternalAppBrowse.Name = "_lblExternalAppBrowse";
             this._lblExternalAppBrowse.PaintBorder = false;
-            this._lblExternalAppBrowse.XRiteFontSize = XRite.UI.EFontSize.Font_54;
-            this._lblExternalAppBrowse.XRiteFontStyle = XRite.UI.EFontStyle.Bold;
-            this._lblExternalAppBrowse.XRiteFontType = XRite.UI.EFontType.LatoFont;
+            this._lblExternalAppBrowse.XRiteFontSize = AlraLio.UI.EFontSize.Font_54;
+            this._lblExternalAppBrowse.XRiteFontStyle = AlraLio.UI.EFontStyle.Bold;
+            this._lblExternalAppBrowse.XRiteFontType = AlraLio.UI.EFontType.LatoFont;
             // 
             // _btnBrowseExternalAppFile
             // 
@@ -422,9 +422,9 @@ namespace PressToolOptionsEditor.View.More
             this._lblExternalAppFilePath.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(91)))), ((int)(((byte)(91)))), ((int)(((byte)(91)))));
             this._lblExternalAppFilePath.Name = "_lblExternalAppFilePath";
             this._lblExternalAppFilePath.PaintBorder = false;
-            this._lblExternalAppFilePath.XRiteFontSize = XRite.UI.EFontSize.Font_72;
-            this._lblExternalAppFilePath.XRiteFontStyle = XRite.UI.EFontStyle.Bold;
-            this._lblExternalAppFilePath.XRiteFontType = XRite.UI.EFontType.LatoFont;
+            this._lblExternalAppFilePath.XRiteFontSize = AlraLio.UI.EFontSize.Font_72;
+            this._lblExternalAppFilePath.XRiteFontStyle = AlraLio.UI.EFontStyle.Bold;
+            this._lblExternalAppFilePath.XRiteFontType = AlraLio.UI.EFontType.LatoFont;
             // 
             // PnlMoreSettings
             // 
@@ -446,34 +446,34 @@ namespace PressToolOptionsEditor.View.More
         }
 
         #endregion
-        private XRite.UI.TigerStudio.RoundedCornerGroupBoxWithTitle _grpbxG7Job;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblSubstrateCompensation;
-        private XRite.UI.TigerStudio.Checkbox _ckbxSubstrateCompensation;
-        private XRite.UI.TigerStudio.RoundedCornerGroupBoxWithTitle _gpbxEasyTraxEditors;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblTemplateWizard;
-        private XRite.UI.TigerStudio.Checkbox _ckbxTemplateWizard;
-        private XRite.UI.TigerStudio.RoundedCornerGroupBoxWithTitle _gpbxExternalJobType;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblExternalJobJDF;
-        private XRite.UI.TigerStudio.Buttons.BtnRadio _rdExternalJobJDF;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblExternalJobColorCert;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblExternalJobNone;
-        private XRite.UI.TigerStudio.Buttons.BtnRadio _rdExternalJobColorCert;
-        private XRite.UI.TigerStudio.Buttons.BtnRadio _rdExternalJobNone;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblExternalJobInputDirectory;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblBrowse;
-        private XRite.UI.TigerStudio.Buttons.BtnBrowse _btnBrowseInputDirectory;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblJobInputDirectory;
-        private XRite.UI.TigerStudio.HorizontalDivider horizontalDivider2;
-        private XRite.UI.TigerStudio.RoundedCornerGroupBoxWithTitle _grpbxBelreroJobSettings;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblBelreroJobInboxDirectory;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblBelreroJobBrowse;
-        private XRite.UI.TigerStudio.Buttons.BtnBrowse _btnBrowseBelreroJobDirectory;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblBelreroJobInputDirectory;
-        private XRite.UI.TigerStudio.RoundedCornerGroupBoxWithTitle _gpbxExternalApplication;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblExternalAppFile;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblExternalAppBrowse;
-        private XRite.UI.TigerStudio.Buttons.BtnBrowse _btnBrowseExternalAppFile;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblExternalAppFilePath;
-        private XRite.UI.TigerStudio.Checkbox _ckbxExternalAppEnabled;
+        private AlraLio.UI.TigerStudio.RoundedCornerGroupBoxWithTitle _grpbxG7Job;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblSubstrateCompensation;
+        private AlraLio.UI.TigerStudio.Checkbox _ckbxSubstrateCompensation;
+        private AlraLio.UI.TigerStudio.RoundedCornerGroupBoxWithTitle _gpbxEasyTraxEditors;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblTemplateWizard;
+        private AlraLio.UI.TigerStudio.Checkbox _ckbxTemplateWizard;
+        private AlraLio.UI.TigerStudio.RoundedCornerGroupBoxWithTitle _gpbxExternalJobType;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblExternalJobJDF;
+        private AlraLio.UI.TigerStudio.Buttons.BtnRadio _rdExternalJobJDF;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblExternalJobColorCert;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblExternalJobNone;
+        private AlraLio.UI.TigerStudio.Buttons.BtnRadio _rdExternalJobColorCert;
+        private AlraLio.UI.TigerStudio.Buttons.BtnRadio _rdExternalJobNone;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblExternalJobInputDirectory;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblBrowse;
+        private AlraLio.UI.TigerStudio.Buttons.BtnBrowse _btnBrowseInputDirectory;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblJobInputDirectory;
+        private AlraLio.UI.TigerStudio.HorizontalDivider horizontalDivider2;
+        private AlraLio.UI.TigerStudio.RoundedCornerGroupBoxWithTitle _grpbxBelreroJobSettings;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblBelreroJobInboxDirectory;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblBelreroJobBrowse;
+        private AlraLio.UI.TigerStudio.Buttons.BtnBrowse _btnBrowseBelreroJobDirectory;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblBelreroJobInputDirectory;
+        private AlraLio.UI.TigerStudio.RoundedCornerGroupBoxWithTitle _gpbxExternalApplication;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblExternalAppFile;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblExternalAppBrowse;
+        private AlraLio.UI.TigerStudio.Buttons.BtnBrowse _btnBrowseExternalAppFile;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblExternalAppFilePath;
+        private AlraLio.UI.TigerStudio.Checkbox _ckbxExternalAppEnabled;
     }
 }

@@ -9,10 +9,10 @@
  */
 using System;
 using System.Windows.Forms;
-using XRite.Utility;
-using XRite.UI.Scalable.Control;
+using AlraLio.Utility;
+using AlraLio.UI.Scalable.Control;
 using ATSIICore.Util;
-using XRite.UI.TigerStudio.Buttons;
+using AlraLio.UI.TigerStudio.Buttons;
 namespace PressToolOptionsEditor.View.More
 {
     public partial class PnlMoreSettings : ScalablePanel,IMoreSettingsView
@@ -36,7 +36,7 @@ namespace PressToolOptionsEditor.View.More
         public event Action<bool> ProjectTemplateWizardEnabledChanged;
         /// <summary>
         /// The handlers raise this without checking the current selection, so clicking the JDF
-        /// radio button when JDF is already selected raises Jdf again.
+        /// radio button when JDF is already selected raises JDF again.
         /// </summary>
         public event Action<EExternalJobType> ExternalJobTypeChanged;
         public event Action BrowseExternalJobInputDirectory;
@@ -64,19 +64,19 @@ namespace PressToolOptionsEditor.View.More
         private void OnExternalJobNoneClicked(object sender, EventArgs e)
         {
             if (ExternalJobTypeChanged != null)
-                ExternalJobTypeChanged.Invoke(EExternalJobType.None);
+                ExternalJobTypeChanged.Invoke(EExternalJobType.NONE);
         }
 
         private void OnExternalJobColorCertClicked(object sender, EventArgs e)
         {
             if (ExternalJobTypeChanged != null)
-                ExternalJobTypeChanged.Invoke(EExternalJobType.ColorCertItpRt);
+                ExternalJobTypeChanged.Invoke(EExternalJobType.COLOR_CERT);
         }
 
         private void OnExternalJobJDFClicked(object sender, EventArgs e)
         {
             if (ExternalJobTypeChanged != null)
-                ExternalJobTypeChanged.Invoke(EExternalJobType.Jdf);
+                ExternalJobTypeChanged.Invoke(EExternalJobType.JDF);
         }
 
         /// <summary>

@@ -1,0 +1,9 @@
+/*
+ * After-scan options, named by the post-scan controller factories.
+ */
+namespace ATSIICore
+{
+    public interface IPostScanOptions
+    {
+    }
+}
