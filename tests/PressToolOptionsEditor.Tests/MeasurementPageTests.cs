@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Forms;
 using ATSIICore;
 using AlraLio.ColorEnumerations;
@@ -30,6 +31,7 @@ namespace PressToolOptionsEditor.Tests
 
                 editor.Restart();
 
+                Assert.Contains("IntervalMinutes=240", File.ReadAllText(Path.Combine(editor.Folder, "LocalMachineConfigurationTool.ini")));
                 Assert.True(Find<RadioButton>(editor, "_rdHandheld530").Checked);
                 Assert.False(Find<RadioButton>(editor, "_rdHandheldExact").Checked);
                 Assert.Equal(4, Find<NumericUpDown>(editor, "_numCalInterval").Value);
